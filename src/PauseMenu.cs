@@ -3,6 +3,11 @@ using UnityEngine;
 [System.Serializable]
 public partial class PauseMenu : MonoBehaviour {
 
+	public Font MenuFont;
+	public Font OptionFont;
+	public string mainMenuSceneName;
+	bool pauseEnabled;
+
 	void Start(){
 		pauseEnabled = false;
 
